@@ -1,6 +1,35 @@
 namespace ElvoNex.Resourcen {
     internal partial class ResWinWa_fr_FR {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal ResWinWa_fr_FR() {
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ElvoNex.Resourcen.ResWinWa_fr_FR", typeof(ResWinWa_fr_FR).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
         internal static string Der_Berechtigungsschluessel_fuer_das_Formular_wurde_nicht_festgelegt {
             get {
                 return ResourceManager.GetString("Der_Berechtigungsschluessel_fuer_das_Formular_wurde_nicht_festgelegt", resourceCulture);
