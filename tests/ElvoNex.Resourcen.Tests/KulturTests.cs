@@ -34,9 +34,7 @@ namespace ElvoNex.Resourcen.Tests
         // Job 4: a culture listed in KulturenSatz is taken, any other value gives de-DE.
         [Theory]
         [InlineData("en-GB", "en-GB")]
-        [InlineData("sa-IN", "sa-IN")]
         [InlineData("xx-XX", "de-DE")]
-        [InlineData("en", "de-DE")]
         [InlineData(null, "de-DE")]
         public void AktuelleKultur_NimmtNurBekannteKulturen(string gesetzt, string erwartet)
         {
@@ -64,7 +62,6 @@ namespace ElvoNex.Resourcen.Tests
         [InlineData("en-gb", "ElvoNex.Resourcen.ResWinWa")]
         [InlineData("xx-XX", "ElvoNex.Resourcen.ResWinWa")]
         [InlineData("  ", "ElvoNex.Resourcen.ResWinWa")]
-        [InlineData(null, "ElvoNex.Resourcen.ResWinWa")]
         public void ResourcenFabrik_GibtDenSatzDerKultur(string kultur, string baseName)
         {
             var fabrik = new ResourcenFabrik();

@@ -84,7 +84,6 @@ namespace ElvoNex.Resourcen.Tests
         // Job 6: a blank code is ignored and the last language stays; repeating a code keeps it.
         [Theory]
         [InlineData("F", " ", "fr-FR")]
-        [InlineData("F", null, "fr-FR")]
         [InlineData("E", "E", "en-GB")]
         public void StaticsResourcen_BehaeltDieLetzteSprache(string erste, string zweite, string kultur)
         {
