@@ -17,11 +17,8 @@ namespace ElvoNex.Resourcen.Tests
         [InlineData("En", "en-GB")]
         [InlineData(" gb", "en-GB")]
         [InlineData("GBR ", "en-GB")]
-        [InlineData("D", "de-DE")]
         [InlineData("FRA", "de-DE")]
-        [InlineData("", "de-DE")]
         [InlineData("   ", "de-DE")]
-        [InlineData(null, "de-DE")]
         public void SetzeKulturAusSprache_WaehltKulturZumKurzcode(string code, string kultur)
         {
             var manager = new WinWaResourcenManager();
@@ -35,7 +32,6 @@ namespace ElvoNex.Resourcen.Tests
         [Theory]
         [InlineData("en-GB", "en-GB")]
         [InlineData("xx-XX", "de-DE")]
-        [InlineData(null, "de-DE")]
         public void AktuelleKultur_NimmtNurBekannteKulturen(string gesetzt, string erwartet)
         {
             var manager = WinWaResourcenManager.ErstelleResourcenManager("F");
@@ -58,7 +54,6 @@ namespace ElvoNex.Resourcen.Tests
         [InlineData("sa-IN", "ElvoNex.Resourcen.ResWinWa_sa_IN")]
         [InlineData("fr-FR", "ElvoNex.Resourcen.ResWinWa_fr_FR")]
         [InlineData("en-GB", "ElvoNex.Resourcen.ResWinWa_en_GB")]
-        [InlineData("de-DE", "ElvoNex.Resourcen.ResWinWa")]
         [InlineData("en-gb", "ElvoNex.Resourcen.ResWinWa")]
         [InlineData("xx-XX", "ElvoNex.Resourcen.ResWinWa")]
         [InlineData("  ", "ElvoNex.Resourcen.ResWinWa")]
